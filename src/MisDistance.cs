@@ -1,0 +1,7 @@
+public enum MisDistance{
+	player,
+	man,
+	car,
+	@object,
+	point
+}

@@ -1,0 +1,6 @@
+public enum MisMiniMapIcon{
+	none,
+	target,
+	enemy,
+	friend
+}

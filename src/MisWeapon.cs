@@ -1,0 +1,5 @@
+public enum MisWeapon{
+	none,
+	pistol,
+	rifle
+}
